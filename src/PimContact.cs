@@ -22,7 +22,7 @@ namespace zaltalin.common
 		public String m_sFirstName;
 		public String m_sLastName;
 		public String m_sOrganization;
-		public ContactEntry[] m_aContactEntries = new ContactEntry[3];
+		public ContactEntry[] m_aContactEntries = new ContactEntry[_ENTRY_LAST_];
 
 		public PimContact()
 		{
@@ -30,7 +30,7 @@ namespace zaltalin.common
 			m_sFirstName = "";
 			m_sOrganization = "";
 
-			for (int i = 0; i < 3; ++i)
+			for (int i = 0; i < _ENTRY_LAST_; ++i)
 				m_aContactEntries[i] = null;
 		}
 
@@ -41,7 +41,7 @@ namespace zaltalin.common
 		{
 			bool result = true;
 
-			for (int i = 0; i < 3 && result != false; ++i)
+			for (int i = 0; i < _ENTRY_LAST_ && result; ++i)
 				result = m_aContactEntries[i] == null;
 
 			return result;
