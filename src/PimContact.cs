@@ -71,10 +71,8 @@ namespace zaltalin.common
 				result.Append(": \n");
 
 				ContactEntry ce = m_aContactEntries[entry];
-				String s = ce.m_sStreet;
-
 				// The house number is written only when a street is present.
-				if (s.Length > 0)
+				if (ce.m_sStreet.Length > 0)
 				{
 					result.Append(ce.m_sHouseNum);
 					result.Append(SPACE);
